@@ -401,7 +401,7 @@ namespace NRF24L01_Wizard_v1_Csharp
                 num1 |= 16;
             if (this.PIPE5_Enable.Checked & this.PIPE5_ACK.Checked)
                 num1 |= 32;
-            contents = contents + System.Convert.ToString((int)num1) + ";";
+            contents = contents + System.Convert.ToString((int)num1) + ";\n";
             contents = contents + '\t' + "RF_InitStruct.RF_Enable_Pipe=";
             // Same bit layout as the auto-ack mask. Pipes 0, 1 and 5 enabled give 1 + 2 + 32 = 35.
             if (this.PIPE0_Enable.Checked)
@@ -416,7 +416,7 @@ namespace NRF24L01_Wizard_v1_Csharp
                 num2 |= 16;
             if (this.PIPE5_Enable.Checked)
                 num2 |= 32;
-            contents = contents + System.Convert.ToString((int)num2) + ";";
+            contents = contents + System.Convert.ToString((int)num2) + ";\n";
             contents = contents + '\t' + "RF_InitStruct.RF_Setup=";
             // The default branch returns ERROR6 when the combo text matches no known item.
             // ComboBoxStyle.DropDownList normally prevents this.
