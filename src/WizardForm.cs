@@ -92,7 +92,7 @@ namespace NRF24L01_Wizard_v1_Csharp
 
         }
 
-        private void textBox3_TextChanged(object sender, EventArgs e)
+        private void PIPE5_LSB_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -101,7 +101,7 @@ namespace NRF24L01_Wizard_v1_Csharp
         /// Fires when the pipe 1 address changes. Pipes 2..5 share its upper bytes, so all four MSB
         /// labels receive the same prefix.
         /// </summary>
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void PIPE1_Address_TextChanged(object sender, EventArgs e)
         {
             this.TextBoxChangeAddress(this.PIPE2_MSB);
             this.PIPE3_MSB.Text = this.PIPE2_MSB.Text;
@@ -140,8 +140,8 @@ namespace NRF24L01_Wizard_v1_Csharp
         }
 
         /// <summary>
-        /// Runs on Load. Assigning PIPE1_Address fires textBox2_TextChanged, which already fills
-        /// the MSB labels. The explicit label values below set the same prefix.
+        /// Runs on Load. Assigning PIPE1_Address fires PIPE1_Address_TextChanged, which already
+        /// fills the MSB labels. The explicit label values below set the same prefix.
         /// </summary>
         private void SetDefaultValues()
         {
@@ -1034,7 +1034,7 @@ namespace NRF24L01_Wizard_v1_Csharp
             this.PIPE5_LSB.Name = "PIPE5_LSB";
             this.PIPE5_LSB.Size = new Size(41, 22);
             this.PIPE5_LSB.TabIndex = 21;
-            this.PIPE5_LSB.TextChanged += new EventHandler(this.textBox3_TextChanged);
+            this.PIPE5_LSB.TextChanged += new EventHandler(this.PIPE5_LSB_TextChanged);
 
             this.PIPE5_MSB.BackColor = SystemColors.ActiveCaptionText;
             this.PIPE5_MSB.BorderStyle = BorderStyle.FixedSingle;
@@ -1170,7 +1170,7 @@ namespace NRF24L01_Wizard_v1_Csharp
             this.PIPE1_Address.Name = "PIPE1_Address";
             this.PIPE1_Address.Size = new Size(142, 22);
             this.PIPE1_Address.TabIndex = 5;
-            this.PIPE1_Address.TextChanged += new EventHandler(this.textBox2_TextChanged);
+            this.PIPE1_Address.TextChanged += new EventHandler(this.PIPE1_Address_TextChanged);
 
             this.PIPE1_ACK.AutoSize = true;
             this.PIPE1_ACK.Enabled = false;
