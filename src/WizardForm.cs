@@ -131,12 +131,12 @@ namespace NRF24L01_Wizard_v1_Csharp
         /// </summary>
         private void TextBoxChangeAddress(Label AddressField)
         {
-            int num = 4;
+            int length = 4;
             if ((this.PIPE1_Address.Text.Length > 11) & this.PIPE1_Address.Text.StartsWith("0x"))
-                num = 10;
+                length = 10;
             if (this.PIPE1_Address.Text.Length <= 4)
                 return;
-            AddressField.Text = this.PIPE1_Address.Text.Substring(0, num);
+            AddressField.Text = this.PIPE1_Address.Text.Substring(0, length);
         }
 
         /// <summary>
@@ -303,22 +303,22 @@ namespace NRF24L01_Wizard_v1_Csharp
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            uint num1 = this.OutputDataToFile();
-            if (num1 != SUCCESS)
+            uint result = this.OutputDataToFile();
+            if (result != SUCCESS)
             {
-                if (num1 == ERROR1)
+                if (result == ERROR1)
                     MessageBox.Show("Ошибка 1: Пустое поле адреса");
-                else if (num1 == ERROR2)
+                else if (result == ERROR2)
                     MessageBox.Show("Ошибка 2: Данные поля адреса не верны");
-                else if (num1 == ERROR3)
+                else if (result == ERROR3)
                     MessageBox.Show("Ошибка 3: Формат ввода HEX не верен");
-                else if (num1 == ERROR4)
+                else if (result == ERROR4)
                     MessageBox.Show("Ошибка 4: Размер передачи определен не верно");
-                else if (num1 == ERROR5)
+                else if (result == ERROR5)
                     MessageBox.Show("Ошибка 5: Пустое поле используемых данных");
-                else if (num1 == ERROR6)
+                else if (result == ERROR6)
                     MessageBox.Show("Ошибка 6: Внутренняя ошибка данных");
-                else if (num1 == ERROR7)
+                else if (result == ERROR7)
                     MessageBox.Show("Ошибка 7: Файл не сохранен");
                 return;
             }
@@ -333,17 +333,16 @@ namespace NRF24L01_Wizard_v1_Csharp
         private uint OutputDataToFile()
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
-            ushort num1 = 0;
-            ushort num2 = 0;
-            uint num3 = 0;
+            ushort autoAckPipes = 0;
+            ushort enabledPipes = 0;
+            uint result;
             string PayLoadSizeStr = "";
-            string text = "/* NRF24L01 Wizard Initiation Procedure v1.0 */\n" +
+            string contents = "/* NRF24L01 Wizard Initiation Procedure v1.0 */\n" +
                            "#include <nrf24l01.h>\n\n" +
                            "unsigned char Wizard_NRF24L01_Init (void)\n" +
-                           '{' + "\n";
-            string contents = text +
-                               '\t' + "RF_InitTypeDef RF_InitStruct;\n" +
-                               '\t' + "RF_InitStruct.RF_Power_State=";
+                           '{' + "\n" +
+                           '\t' + "RF_InitTypeDef RF_InitStruct;\n" +
+                           '\t' + "RF_InitStruct.RF_Power_State=";
             // Any value other than the sleep item produces power on.
             if (this.comboBox2.Text == "Режим сна")
                 contents += "RF_Power_Off;\n";
@@ -390,33 +389,33 @@ namespace NRF24L01_Wizard_v1_Csharp
             // Bit n stands for pipe n. A pipe counts for auto-acknowledge only when it is also
             // enabled. For example, pipes 0 and 2 with ACK give 1 | 4 = 5.
             if (this.PIPE0_Enable.Checked & this.PIPE0_ACK.Checked)
-                num1 |= 1;
+                autoAckPipes |= 1;
             if (this.PIPE1_Enable.Checked & this.PIPE1_ACK.Checked)
-                num1 |= 2;
+                autoAckPipes |= 2;
             if (this.PIPE2_Enable.Checked & this.PIPE2_ACK.Checked)
-                num1 |= 4;
+                autoAckPipes |= 4;
             if (this.PIPE3_Enable.Checked & this.PIPE3_ACK.Checked)
-                num1 |= 8;
+                autoAckPipes |= 8;
             if (this.PIPE4_Enable.Checked & this.PIPE4_ACK.Checked)
-                num1 |= 16;
+                autoAckPipes |= 16;
             if (this.PIPE5_Enable.Checked & this.PIPE5_ACK.Checked)
-                num1 |= 32;
-            contents = contents + System.Convert.ToString((int)num1) + ";\n";
+                autoAckPipes |= 32;
+            contents = contents + System.Convert.ToString(autoAckPipes) + ";\n";
             contents = contents + '\t' + "RF_InitStruct.RF_Enable_Pipe=";
             // Same bit layout as the auto-ack mask. Pipes 0, 1 and 5 enabled give 1 + 2 + 32 = 35.
             if (this.PIPE0_Enable.Checked)
-                num2 |= 1;
+                enabledPipes |= 1;
             if (this.PIPE1_Enable.Checked)
-                num2 |= 2;
+                enabledPipes |= 2;
             if (this.PIPE2_Enable.Checked)
-                num2 |= 4;
+                enabledPipes |= 4;
             if (this.PIPE3_Enable.Checked)
-                num2 |= 8;
+                enabledPipes |= 8;
             if (this.PIPE4_Enable.Checked)
-                num2 |= 16;
+                enabledPipes |= 16;
             if (this.PIPE5_Enable.Checked)
-                num2 |= 32;
-            contents = contents + System.Convert.ToString((int)num2) + ";\n";
+                enabledPipes |= 32;
+            contents = contents + System.Convert.ToString(enabledPipes) + ";\n";
             contents = contents + '\t' + "RF_InitStruct.RF_Setup=";
             // The default branch returns ERROR6 when the combo text matches no known item.
             // ComboBoxStyle.DropDownList normally prevents this.
@@ -465,32 +464,32 @@ namespace NRF24L01_Wizard_v1_Csharp
 
             // Address checks run for every pipe, enabled or not, so a malformed address on a
             // disabled pipe still blocks saving.
-            num3 = this.AddressFieldCheck(PIPE0_Address, 5, 12);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.AddressFieldCheck(PIPE0_Address, 5, 12);
+            if (result != SUCCESS)
+                return result;
 
-            num3 = this.AddressFieldCheck(PIPE1_Address, 5, 12);
-            if (num3 != SUCCESS)
-                return num3;
-
-
-            num3 = this.AddressFieldCheck(PIPE2_LSB, 1, 4);
-            if (num3 != SUCCESS)
-                return num3;
-
-            num3 = this.AddressFieldCheck(PIPE3_LSB, 1, 4);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.AddressFieldCheck(PIPE1_Address, 5, 12);
+            if (result != SUCCESS)
+                return result;
 
 
-            num3 = this.AddressFieldCheck(PIPE4_LSB, 1, 4);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.AddressFieldCheck(PIPE2_LSB, 1, 4);
+            if (result != SUCCESS)
+                return result;
+
+            result = this.AddressFieldCheck(PIPE3_LSB, 1, 4);
+            if (result != SUCCESS)
+                return result;
 
 
-            num3 = this.AddressFieldCheck(PIPE5_LSB, 1, 4);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.AddressFieldCheck(PIPE4_LSB, 1, 4);
+            if (result != SUCCESS)
+                return result;
+
+
+            result = this.AddressFieldCheck(PIPE5_LSB, 1, 4);
+            if (result != SUCCESS)
+                return result;
 
 
             // These run only after all six address checks above. Reordering them would let
@@ -502,40 +501,40 @@ namespace NRF24L01_Wizard_v1_Csharp
             contents = contents + PIPE2345_Address_Data_Prepair(PIPE4_Enable, PIPE4_LSB, 4);
             contents = contents + PIPE2345_Address_Data_Prepair(PIPE5_Enable, PIPE5_LSB, 5);
 
-            num3 = this.PayLoadSizeCheck(PIPE0_Enable, PIPE0_LEN, ref PayLoadSizeStr, 0);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.PayLoadSizeCheck(PIPE0_Enable, PIPE0_LEN, ref PayLoadSizeStr, 0);
+            if (result != SUCCESS)
+                return result;
 
             contents = contents + PayLoadSizeStr;
 
 
-            num3 = this.PayLoadSizeCheck(PIPE1_Enable, PIPE1_LEN, ref PayLoadSizeStr, 1);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.PayLoadSizeCheck(PIPE1_Enable, PIPE1_LEN, ref PayLoadSizeStr, 1);
+            if (result != SUCCESS)
+                return result;
 
             contents = contents + PayLoadSizeStr;
 
-            num3 = this.PayLoadSizeCheck(PIPE2_Enable, PIPE2_LEN, ref PayLoadSizeStr, 2);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.PayLoadSizeCheck(PIPE2_Enable, PIPE2_LEN, ref PayLoadSizeStr, 2);
+            if (result != SUCCESS)
+                return result;
 
             contents = contents + PayLoadSizeStr;
 
-            num3 = this.PayLoadSizeCheck(PIPE3_Enable, PIPE3_LEN, ref PayLoadSizeStr, 3);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.PayLoadSizeCheck(PIPE3_Enable, PIPE3_LEN, ref PayLoadSizeStr, 3);
+            if (result != SUCCESS)
+                return result;
 
             contents = contents + PayLoadSizeStr;
 
-            num3 = this.PayLoadSizeCheck(PIPE4_Enable, PIPE4_LEN, ref PayLoadSizeStr, 4);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.PayLoadSizeCheck(PIPE4_Enable, PIPE4_LEN, ref PayLoadSizeStr, 4);
+            if (result != SUCCESS)
+                return result;
 
             contents = contents + PayLoadSizeStr;
 
-            num3 = this.PayLoadSizeCheck(PIPE5_Enable, PIPE5_LEN, ref PayLoadSizeStr, 5);
-            if (num3 != SUCCESS)
-                return num3;
+            result = this.PayLoadSizeCheck(PIPE5_Enable, PIPE5_LEN, ref PayLoadSizeStr, 5);
+            if (result != SUCCESS)
+                return result;
 
             contents = contents + PayLoadSizeStr;
 
@@ -673,7 +672,7 @@ namespace NRF24L01_Wizard_v1_Csharp
         /// </summary>
         private uint PayLoadSizeCheck(CheckBox EnablePipe, TextBox PayLoadSizeBox, ref string PayLoadSizeStr, uint PIPE_NUM)
         {
-            short num = 0;
+            short payloadSize;
             // Cleared first because the caller reuses one string for all six pipes. Without this,
             // a disabled pipe could repeat the previous pipe's line.
             PayLoadSizeStr = "";
@@ -688,13 +687,13 @@ namespace NRF24L01_Wizard_v1_Csharp
             if (PayLoadSizeBox.Text.Length > 2)
                 return ERROR4;
 
-            if (!short.TryParse(PayLoadSizeBox.Text, out num))
+            if (!short.TryParse(PayLoadSizeBox.Text, out payloadSize))
                 return ERROR4;
-            if ((num <= 0) | (num > 32))
+            if ((payloadSize <= 0) | (payloadSize > 32))
                 return ERROR4;
 
             PayLoadSizeStr = '\t' + "RF_InitStruct.RF_Payload_Size_Pipe" + (char)(PIPE_NUM + 48) + "=";
-            PayLoadSizeStr = PayLoadSizeStr + System.Convert.ToString(num) + ";\n";
+            PayLoadSizeStr = PayLoadSizeStr + System.Convert.ToString(payloadSize) + ";\n";
             return SUCCESS;
         }
 
@@ -750,7 +749,6 @@ namespace NRF24L01_Wizard_v1_Csharp
         /// </summary>
         private uint AddressFieldCheck(TextBox Field, uint Len1, uint Len2)
         {
-            uint num = SUCCESS;
             if (Field.Text.Length == 0)
                 return ERROR1;
 
@@ -763,17 +761,16 @@ namespace NRF24L01_Wizard_v1_Csharp
 
                 for (ushort index = 2; index != Field.Text.Length; ++index)
                 {
-                    ushort num2;
-                    ushort num3 = 0;
+                    ushort mismatches = 0;
                     // Counts the digits this character does not equal. A count of 16 means it
                     // matched none of them. Only uppercase digits are in the table, so "0xc2"
                     // fails with ERROR2.
-                    for (num2 = 0; num2 != 16; ++num2)
+                    for (ushort digit = 0; digit != 16; ++digit)
                     {
-                        if (Field.Text[index] != "0123456789ABCDEF"[num2])
-                            ++num3;
+                        if (Field.Text[index] != "0123456789ABCDEF"[digit])
+                            ++mismatches;
                     }
-                    if (num3 == 16)
+                    if (mismatches == 16)
                         return ERROR2;
                 }
             }
@@ -782,7 +779,7 @@ namespace NRF24L01_Wizard_v1_Csharp
             if (!(Field.Text.Length == Len1) && !(Field.Text.Length == Len2))
                 return ERROR2;
 
-            return num;
+            return SUCCESS;
         }
 
         private void label1_Click(object sender, EventArgs e)
