@@ -71,6 +71,7 @@ namespace NRF24L01_Wizard_v1_Csharp
         private static uint ERROR5 = 5;
         private static uint ERROR6 = 6;
         private static uint ERROR7 = 7;
+        private static uint ERROR8 = 8;
 
         public WizardForm()
         {
@@ -320,6 +321,8 @@ namespace NRF24L01_Wizard_v1_Csharp
                     MessageBox.Show("Ошибка 6: Внутренняя ошибка данных");
                 else if (result == ERROR7)
                     MessageBox.Show("Ошибка 7: Файл не сохранен");
+                else if (result == ERROR8)
+                    MessageBox.Show("Ошибка 8: Частотный канал задан не верно");
                 return;
             }
             MessageBox.Show("Сохранено удачно!");
@@ -332,7 +335,6 @@ namespace NRF24L01_Wizard_v1_Csharp
         /// </summary>
         private uint OutputDataToFile()
         {
-            SaveFileDialog saveFileDialog = new SaveFileDialog();
             ushort autoAckPipes = 0;
             ushort enabledPipes = 0;
             uint result;
@@ -458,8 +460,11 @@ namespace NRF24L01_Wizard_v1_Csharp
             else
                 contents += "RF_Data_Rate_1Mbs;\n";
 
-            // The channel text goes into the output as written. The group box label states
-            // 0...127.
+            // The channel text goes into the output as written once it has passed as a whole number
+            // 0...127, the range the group box label states.
+            byte channel;
+            if (!byte.TryParse(this.RF_Channel.Text, out channel) || channel > 127)
+                return ERROR8;
             contents = contents + '\t' + "RF_InitStruct.RF_Channel=" + this.RF_Channel.Text + ";\n";
 
             // Address checks run for every pipe, enabled or not, so a malformed address on a
@@ -491,9 +496,22 @@ namespace NRF24L01_Wizard_v1_Csharp
             if (result != SUCCESS)
                 return result;
 
+            result = this.AddressFieldCheck(textBox3, 5, 12);
+            if (result != SUCCESS)
+                return result;
 
-            // These run only after all six address checks above. Reordering them would let
-            // malformed text reach the unchecked character indexing.
+            // These run only after all seven address checks above. Reordering them would let
+            // malformed text reach the unchecked character indexing. The transmit address is
+            // always written, five bytes in the same form as pipes 0 and 1.
+            for (ushort index = 0; index != 5; ++index)
+            {
+                contents = contents + '\t' + "RF_InitStruct.RF_TX_Adress[" + (char)(48 + index) + "]=";
+                if (!this.textBox3.Text.StartsWith("0x"))
+                    contents = contents + "'" + this.textBox3.Text[index] + "'";
+                else
+                    contents = contents + "0x" + this.textBox3.Text[index * 2 + 2] + this.textBox3.Text[index * 2 + 3];
+                contents += ";\n";
+            }
             contents = contents + PIPE01_Address_Data_Prepair(PIPE0_Enable, PIPE0_Address, 0);
             contents = contents + PIPE01_Address_Data_Prepair(PIPE1_Enable, PIPE1_Address, 1);
             contents = contents + PIPE2345_Address_Data_Prepair(PIPE2_Enable, PIPE2_LSB, 2);
@@ -651,17 +669,20 @@ namespace NRF24L01_Wizard_v1_Csharp
                     return ERROR6;
             }
             contents = contents + ";\n" + '\t' + "return RF_Init(&RF_InitStruct);\n}";
-            saveFileDialog.Filter = "Файлы С (*.c)|*.c";
-            saveFileDialog.FilterIndex = 1;
-            saveFileDialog.AddExtension = true;
-            saveFileDialog.RestoreDirectory = true;
-            saveFileDialog.FileName = "NRF24L01_Wizard_Init";
-            // Cancelling the dialog is reported as ERROR7 and nothing is written.
-            if (saveFileDialog.ShowDialog() != DialogResult.OK)
-                return ERROR7;
+            using (SaveFileDialog saveFileDialog = new SaveFileDialog())
+            {
+                saveFileDialog.Filter = "Файлы С (*.c)|*.c";
+                saveFileDialog.FilterIndex = 1;
+                saveFileDialog.AddExtension = true;
+                saveFileDialog.RestoreDirectory = true;
+                saveFileDialog.FileName = "NRF24L01_Wizard_Init";
+                // Cancelling the dialog is reported as ERROR7 and nothing is written.
+                if (saveFileDialog.ShowDialog() != DialogResult.OK)
+                    return ERROR7;
 
-            // WriteAllText replaces an existing file of the same name.
-            File.WriteAllText(saveFileDialog.FileName, contents);
+                // WriteAllText replaces an existing file of the same name.
+                File.WriteAllText(saveFileDialog.FileName, contents);
+            }
             return SUCCESS;
         }
 
@@ -774,9 +795,9 @@ namespace NRF24L01_Wizard_v1_Csharp
                         return ERROR2;
                 }
             }
-            // A hex value of length Len2 also passes here. Any other text must be exactly Len1 or
-            // Len2 characters long.
-            if (!(Field.Text.Length == Len1) && !(Field.Text.Length == Len2))
+            // A hex value of length Len2 also passes here. Any other text must be exactly Len1
+            // characters long.
+            if (!(Field.Text.Length == Len1) && !Field.Text.StartsWith("0x"))
                 return ERROR2;
 
             return SUCCESS;

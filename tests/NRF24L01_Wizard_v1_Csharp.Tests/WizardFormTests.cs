@@ -82,6 +82,7 @@ namespace NRF24L01_Wizard_v1_Csharp.Tests
                     Field<ComboBox>(form, "comboBox6").Text = "1 Мбит/с";
                     Field<CheckBox>(form, "checkBox4").Checked = false;
                     Field<TextBox>(form, "RF_Channel").Text = "76";
+                    Field<TextBox>(form, "textBox3").Text = "0xA1B2C3D4E5";
                     Field<ComboBox>(form, "Retransmit_CNT").Text = "Повторять 15 раз";
                     Field<ComboBox>(form, "Retransmit_Delay").Text = "1000+86 мкс";
                     Pipe(form, 0, true, "Address", "0x0102030405", "1");
@@ -104,6 +105,9 @@ namespace NRF24L01_Wizard_v1_Csharp.Tests
                         "\tRF_InitStruct.RF_TX_Power=RF_TX_Power_Low;\n" +
                         "\tRF_InitStruct.RF_Data_Rate=RF_Data_Rate_1Mbs;\n" +
                         "\tRF_InitStruct.RF_Channel=76;\n" +
+                        "\tRF_InitStruct.RF_TX_Adress[0]=0xA1;\n\tRF_InitStruct.RF_TX_Adress[1]=0xB2;\n" +
+                        "\tRF_InitStruct.RF_TX_Adress[2]=0xC3;\n\tRF_InitStruct.RF_TX_Adress[3]=0xD4;\n" +
+                        "\tRF_InitStruct.RF_TX_Adress[4]=0xE5;\n" +
                         "\tRF_InitStruct.RF_RX_Adress_Pipe0[0]=0x01;\n\tRF_InitStruct.RF_RX_Adress_Pipe0[1]=0x02;\n" +
                         "\tRF_InitStruct.RF_RX_Adress_Pipe0[2]=0x03;\n\tRF_InitStruct.RF_RX_Adress_Pipe0[3]=0x04;\n" +
                         "\tRF_InitStruct.RF_RX_Adress_Pipe0[4]=0x05;\n" +
@@ -134,7 +138,9 @@ namespace NRF24L01_Wizard_v1_Csharp.Tests
                 Tuple.Create<int, Action<WizardForm>>(1, form => Field<TextBox>(form, "PIPE0_Address").Text = ""),
                 Tuple.Create<int, Action<WizardForm>>(2, form => Field<TextBox>(form, "PIPE0_Address").Text = "0xE7E7E7E7e7"),
                 Tuple.Create<int, Action<WizardForm>>(2, form => Field<TextBox>(form, "PIPE1_Address").Text = "ABCD"),
+                Tuple.Create<int, Action<WizardForm>>(2, form => Field<TextBox>(form, "PIPE2_LSB").Text = "ABCD"),
                 Tuple.Create<int, Action<WizardForm>>(3, form => Field<TextBox>(form, "PIPE2_LSB").Text = "0xC"),
+                Tuple.Create<int, Action<WizardForm>>(3, form => Field<TextBox>(form, "textBox3").Text = "0xE7"),
                 Tuple.Create<int, Action<WizardForm>>(4, form => Pipe(form, 3, false, "LSB", "0xC4", "33")),
                 Tuple.Create<int, Action<WizardForm>>(5, form => Pipe(form, 4, false, "LSB", "0xC5", "")),
                 Tuple.Create<int, Action<WizardForm>>(6, form => Field<ComboBox>(form, "Retransmit_CNT").SelectedIndex = 16),
